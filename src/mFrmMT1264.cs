@@ -1,0 +1,244 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using clsCommDB;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace MT1264
+{
+	[DesignerGenerated]
+	public partial class mFrmMT1264 : Form
+	{
+		/// <summary>
+		/// Resets one supplier slot in the shared gudtSIIRE array to empty values: zero for numbers
+		/// and an empty string for text. intLine must be a valid index into that array, or the
+		/// array access throws.
+		/// </summary>
+		private void SubGobjSIIRE_New(int intLine)
+		{
+			int line = intLine;
+			ModMT1264_Main.gudtSIIRE[line].mintKAISYA = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintCD = 0;
+			ModMT1264_Main.gudtSIIRE[line].mstrNM = "";
+			ModMT1264_Main.gudtSIIRE[line].mstrKANA = "";
+			ModMT1264_Main.gudtSIIRE[line].mstrDAIHY = "";
+			ModMT1264_Main.gudtSIIRE[line].mstrZIPCD = "";
+			ModMT1264_Main.gudtSIIRE[line].mstrADDR1 = "";
+			ModMT1264_Main.gudtSIIRE[line].mstrADDR2 = "";
+			ModMT1264_Main.gudtSIIRE[line].mstrTEL = "";
+			ModMT1264_Main.gudtSIIRE[line].mstrFAX = "";
+			ModMT1264_Main.gudtSIIRE[line].mstrMAIL = "";
+			ModMT1264_Main.gudtSIIRE[line].mintCHIKU = 0;
+			ModMT1264_Main.gudtSIIRE[line].mdecBUBIK = 0m;
+			ModMT1264_Main.gudtSIIRE[line].mintSOUGAKU = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintSIME1 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintSIME2 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintSIME3 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintSIME4 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintSIME5 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintSIME6 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintSAITO_T = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintSAITO_H = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintTAXKUBN = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintTAXCOMP = 0;
+			ModMT1264_Main.gudtSIIRE[line].mstrFBANK = "";
+			ModMT1264_Main.gudtSIIRE[line].mintFBANKCD = 0;
+			ModMT1264_Main.gudtSIIRE[line].mstrFSITEN = "";
+			ModMT1264_Main.gudtSIIRE[line].mintFSITENCD = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintKKUBN = 0;
+			ModMT1264_Main.gudtSIIRE[line].mlngFKOZA = 0L;
+			ModMT1264_Main.gudtSIIRE[line].mstrFNAME = "";
+			ModMT1264_Main.gudtSIIRE[line].mstrFNAMEKANA = "";
+			ModMT1264_Main.gudtSIIRE[line].mintTESU1 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintTESU2 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintHAKUBN = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintHAHOU = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintEOSTESU1 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mdecEOSTESU2 = 0m;
+			ModMT1264_Main.gudtSIIRE[line].mintOHKBN = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintWAREK = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintJDOKUBN = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintCYCLE1 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintCYCLE2 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintCYCLE3 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintCYCLE4 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintCYCLE5 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintCYCLE6 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintCYCLE7 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintNCYCLE1 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintNCYCLE2 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintNCYCLE3 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintNCYCLE4 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintNCYCLE5 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintNCYCLE6 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintNCYCLE7 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintHYUDENLINE = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintCYOUAI = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintSITE1 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintSITE2 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintSITE3 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintSITE4 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintSITE5 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintSITE6 = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintNDATES = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintNDATEE = 0;
+			ModMT1264_Main.gudtSIIRE[line].mintERR = 0;
+			// The error text is reset to a single space, not an empty string, unlike every other
+			// text field in the slot.
+			ModMT1264_Main.gudtSIIRE[line].mstrErr = " ";
+		}
+
+		/// <summary>
+		/// Loads the screen's layout from the settings file under the application path, then always
+		/// applies it through subXml_to_項目Data. A missing file is first replaced by the built-in
+		/// default layout and written to disk, so later runs read that file instead.
+		/// </summary>
+		private void subXml_画面定義_Read()
+		{
+			mstrXml画面定義_File = ModMT1264_Main.gstrAPL_PATH + mstr画面定義_File;
+			if (System.IO.File.Exists(mstrXml画面定義_File))
+			{
+				// The file is read as Shift_JIS, the same encoding subXML_NoFile writes with, so
+				// the Japanese labels come back as they were saved.
+				StreamReader streamReader = new StreamReader(mstrXml画面定義_File, Shift_JIS);
+				try
+				{
+					object deserialized = serializer.Deserialize(streamReader);
+					mFrmMT1264.XmlData xmlData;
+					if (deserialized != null)
+					{
+						xmlData = (mFrmMT1264.XmlData)deserialized;
+					}
+					else
+					{
+						// A null deserialization result leaves the layout at its default value
+						// instead of failing the cast.
+						xmlData = default(mFrmMT1264.XmlData);
+					}
+					mXml画面定義 = xmlData;
+					// The reader is closed before the layout is applied, so the settings file is
+					// not held open while the screen is built from it.
+					streamReader.Close();
+					subXml_to_項目Data();
+				}
+				catch (Exception ex)
+				{
+					ProjectData.SetProjectError(ex);
+					clsCommDB.mclsCommDB objCommDB = ModMT1264_Main.gobjCommDB;
+					// On any read or apply failure, the message is shown only if message 90/90 can
+					// be fetched. The reader is closed and the form closes either way, so the
+					// screen never runs with a half-loaded layout.
+					if (objCommDB.FncGET_MSG(90, 90))
+					{
+						Interaction.MsgBox(objCommDB.mstrMsg_1, MsgBoxStyle.OkOnly, null);
+					}
+					objCommDB = null;
+					// This path can be reached after the reader was already closed, when the
+					// failure comes from subXml_to_項目Data, so the reader gets closed a second
+					// time.
+					streamReader.Close();
+					Close();
+					ProjectData.ClearProjectError();
+				}
+			}
+			else
+			{
+				subXML_NoFile();
+				subXml_to_項目Data();
+			}
+		}
+
+		/// <summary>
+		/// Fills in the default layout and saves it when no settings file exists. Each entry is one
+		/// comma-separated record laid out in the column order named in Xml名称: Dummy, label, Flag,
+		/// col, Check, Num, Zero, Byte, Null. For example, the Xml仕入先 entry has Flag 0001, col 001,
+		/// Num 001, Zero 0001, Byte 0006 and Null 0001. The label keeps its leading spaces,
+		/// including full-width ones, as part of the field.
+		/// </summary>
+		private void subXML_NoFile()
+		{
+			// This entry holds the header names for the layout's fields, not the settings of an
+			// input column.
+			mXml画面定義.Xml名称 = "Dummy,           仕入先ＣＳＶ取込,Flag,col,Check,Num,Zero,Byte,Null,";
+			mXml画面定義.Xmlタイトル = "Dummy,     仕入先CSV取込 処理,0001,014,00000,000,0000,0000,0000,";
+			mXml画面定義.Xml種別 = "Dummy,                     仕入先,0001,000,00000,000,0000,0000,0000,";
+			mXml画面定義.Xmlヘダー = "Dummy,                   仕入先,0001,000,00000,000,0000,0000,0000,";
+			mXml画面定義.Xml仕入先 = "Dummy,                   仕入先,0001,001,00000,001,0001,0006,0001,";
+			mXml画面定義.Xml漢字 = "Dummy,                       漢字,0001,002,00000,000,0000,0040,0000,";
+			mXml画面定義.Xmlカナ = "Dummy,                       カナ,0001,003,00000,000,0000,0040,0000,";
+			mXml画面定義.Xml代表者 = "Dummy,                   代表者,0000,000,00000,000,0000,0030,0000,";
+			mXml画面定義.Xml郵便番号 = "Dummy,               郵便番号,0000,000,00000,000,0000,0008,0000,";
+			mXml画面定義.Xml住所1 = "Dummy,                     住所1,0000,000,00000,000,0000,0050,0000,";
+			mXml画面定義.Xml住所2 = "Dummy,                     住所2,0000,000,00000,000,0000,0050,0000,";
+			mXml画面定義.Xml電話番号 = "Dummy,             　電話番号,0000,000,00000,000,0000,0015,0000,";
+			mXml画面定義.XmlFAX = "Dummy,             　       ＦＡＸ,0000,000,00000,000,0000,0015,0000,";
+			mXml画面定義.Xmlメール = "Dummy,             　　　メール,0000,000,00000,000,0000,0050,0000,";
+			mXml画面定義.Xml地区 = "Dummy,             　  地区コード,0000,000,00000,001,0000,0002,0000,";
+			mXml画面定義.Xml原価率 = "Dummy,            　　　 原価率,0000,000,00000,001,0000,0004,0000,";
+			mXml画面定義.Xml総額仕入 = "Dummy,             　総額仕入,0000,000,00000,001,0000,0002,0000,";
+			mXml画面定義.Xml締日1 = "Dummy,             　      締日1,0000,000,00000,001,0000,0002,0000,";
+			mXml画面定義.Xml締日2 = "Dummy,             　      締日2,0000,000,00000,001,0000,0002,0000,";
+			mXml画面定義.Xml締日3 = "Dummy,             　      締日3,0000,000,00000,001,0000,0002,0000,";
+			mXml画面定義.Xml締日4 = "Dummy,             　      締日4,0000,000,00000,001,0000,0002,0000,";
+			mXml画面定義.Xml締日5 = "Dummy,             　      締日5,0000,000,00000,001,0000,0002,0000,";
+			mXml画面定義.Xml締日6 = "Dummy,             　      締日6,0000,000,00000,001,0000,0002,0000,";
+			mXml画面定義.Xml支払遅月 = "Dummy,       　    支払遅れ月,0000,000,00000,001,0000,0002,0000,";
+			mXml画面定義.Xml支払遅日 = "Dummy,             支払遅れ日,0000,000,00000,001,0000,0002,0000,";
+			mXml画面定義.Xml消税区分 = "Dummy,             消費税区分,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml消税計算 = "Dummy,             表皮税計算,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml銀行名 = "Dummy,                 銀行名称,0000,000,00000,000,0000,0030,0000,";
+			mXml画面定義.Xml銀行CD = "Dummy,               銀行コード,0000,000,00000,001,0001,0005,0001,";
+			mXml画面定義.Xml支店名 = "Dummy,       　　　　　支店名称,0000,000,00000,000,0000,0030,0000,";
+			mXml画面定義.Xml支店CD = "Dummy,  　           支店コード,0000,000,00000,001,0001,0005,0001,";
+			mXml画面定義.Xml口座区分 = "Dummy,               口座区分,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml口座番号 = "Dummy,               口座番号,0000,000,00000,001,0001,0010,0001,";
+			mXml画面定義.Xml口座氏名 = "Dummy,               口座氏名,0000,000,00000,000,0000,0030,0000,";
+			mXml画面定義.Xml口座カナ = "Dummy,       　　　　口座カナ,0000,000,00000,000,0000,0020,0000,";
+			mXml画面定義.Xml手数料A = "Dummy,         手数料(3万以上),0000,000,00000,001,0000,0006,0000,";
+			mXml画面定義.Xml手数料B = "Dummy,         手数料(3万以下),0000,000,00000,001,0000,0006,0000,";
+			mXml画面定義.Xml発注区分 = "Dummy,               発注区分,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml発注方法 = "Dummy,         　　　発注方法,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.XmlEOS基本 = "Dummy,               EOS基本料,0000,000,00000,001,0000,0006,0000,";
+			mXml画面定義.XmlEOS行 = "Dummy,                 EOS行処理,0000,000,00000,001,0000,0004,0000,";
+			mXml画面定義.Xml発注明細 = "Dummy,       　    発注明細書,0000,000,00000,001,0000,0002,0000,";
+			mXml画面定義.Xml和暦区分 = "Dummy,       　　　　和暦区分,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml自動発注 = "Dummy,       　　　　自動発注,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml発注CYCLE1 = "Dummy,    　 発注サイクル１,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml発注CYCLE2 = "Dummy,     　発注サイクル２,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml発注CYCLE3 = "Dummy,     　発注サイクル３,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml発注CYCLE4 = "Dummy,     　発注サイクル４,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml発注CYCLE5 = "Dummy,     　発注サイクル５,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml発注CYCLE6 = "Dummy,     　発注サイクル６,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml発注CYCLE7 = "Dummy,     　発注サイクル７,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml納品CYCLE1 = "Dummy,     　納品サイクル１,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml納品CYCLE2 = "Dummy,     　納品サイクル２,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml納品CYCLE3 = "Dummy,     　納品サイクル３,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml納品CYCLE4 = "Dummy,     　納品サイクル４,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml納品CYCLE5 = "Dummy,     　納品サイクル５,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml納品CYCLE6 = "Dummy,     　納品サイクル６,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml納品CYCLE7 = "Dummy,     　納品サイクル７,0000,000,00000,001,0000,0001,0000,";
+			mXml画面定義.Xml伝票行数 = "Dummy,    　　       伝票行数,0000,000,00000,001,0000,0003,0000,";
+			mXml画面定義.Xml帳合先 = "Dummy,    　　           帳合先,0000,000,00001,001,0000,0006,0001,";
+			mXml画面定義.Xml支払予定1 = "Dummy,    　　     支払予定1,0000,000,00000,001,0000,0003,0000,";
+			mXml画面定義.Xml支払予定2 = "Dummy,    　　     支払予定2,0000,000,00000,001,0000,0003,0000,";
+			mXml画面定義.Xml支払予定3 = "Dummy,    　　     支払予定3,0000,000,00000,001,0000,0003,0000,";
+			mXml画面定義.Xml支払予定4 = "Dummy,    　　     支払予定4,0000,000,00000,001,0000,0003,0000,";
+			mXml画面定義.Xml支払予定5 = "Dummy,    　　     支払予定5,0000,000,00000,001,0000,0003,0000,";
+			mXml画面定義.Xml支払予定6 = "Dummy,    　　     支払予定6,0000,000,00000,001,0000,0003,0000,";
+			mXml画面定義.Xml値引期間S = "Dummy,          値引期間開始,0000,000,00001,001,0000,0008,0000,";
+			mXml画面定義.Xml値引期間E = "Dummy,          値引期間終了,0000,000,00001,001,0000,0008,0000,";
+			// This entry is laid out differently from the rest: it holds heading text for the
+			// error report, not the column settings.
+			mXml画面定義.Xml帳票ヘッダーA = "Dummy,ライン,仕入先,名称,エラー内容 (Nu)=Null(N)=Numeric(Z)=Zero(B)=Byte(C)=MFCheck,,,,,,,,,,,,,,,,,,,,,,,,,,";
+			mXml画面定義.Xmlプリンター = "";
+			// The file is overwritten (append is false) and written as Shift_JIS, so
+			// subXml_画面定義_Read can read it back. If the write throws, the writer is left open, and
+			// because the caller calls this outside its try block, the exception goes up to
+			// whoever called the read.
+			StreamWriter streamWriter = new StreamWriter(mstrXml画面定義_File, false, Shift_JIS);
+			serializer.Serialize(streamWriter, mXml画面定義);
+			streamWriter.Close();
+		}
+	}
+}
