@@ -8,6 +8,82 @@ namespace MT1264
     public partial class mFrmMT1264 : System.Windows.Forms.Form
     {
 
+        internal System.Windows.Forms.Label lblTiTle;
+        internal System.Windows.Forms.Label lbl種別;
+        internal System.Windows.Forms.Label lblヘッド;
+        internal System.Windows.Forms.Label Label1;
+        internal System.Windows.Forms.TextBox txtCSV_File;
+        internal System.Windows.Forms.Label Label2;
+        internal System.Windows.Forms.Label lblRead_Co;
+        internal System.Windows.Forms.Label Label3;
+        internal System.Windows.Forms.Label lblOK_Co;
+        internal System.Windows.Forms.Label Label4;
+        internal System.Windows.Forms.Label lblNG_Co;
+        internal System.Windows.Forms.Label Label5;
+        internal System.Windows.Forms.Label lblSyori_Co;
+        internal System.Windows.Forms.Label Label6;
+        internal System.Windows.Forms.Label lblTouroku_Co;
+        internal CntHP.CntHP CntHP;
+        internal CntFP.CntFP CntFP;
+
+        private void InitializeComponent()
+        {
+            lblTiTle = new System.Windows.Forms.Label();
+            lbl種別 = new System.Windows.Forms.Label();
+            lblヘッド = new System.Windows.Forms.Label();
+            Label1 = new System.Windows.Forms.Label();
+            txtCSV_File = new System.Windows.Forms.TextBox();
+            Label2 = new System.Windows.Forms.Label();
+            lblRead_Co = new System.Windows.Forms.Label();
+            Label3 = new System.Windows.Forms.Label();
+            lblOK_Co = new System.Windows.Forms.Label();
+            Label4 = new System.Windows.Forms.Label();
+            lblNG_Co = new System.Windows.Forms.Label();
+            Label5 = new System.Windows.Forms.Label();
+            lblSyori_Co = new System.Windows.Forms.Label();
+            Label6 = new System.Windows.Forms.Label();
+            lblTouroku_Co = new System.Windows.Forms.Label();
+            CntHP = new CntHP.CntHP();
+            CntFP = new CntFP.CntFP();
+            SuspendLayout();
+            CntHP.Dock = DockStyle.Top;
+            CntFP.Dock = DockStyle.Bottom;
+            lblTiTle.Font = new System.Drawing.Font(Font.FontFamily, 16F);
+            lblTiTle.SetBounds(20, 50, 600, 32);
+            lbl種別.SetBounds(20, 90, 600, 20);
+            lblヘッド.SetBounds(20, 115, 600, 20);
+            Label1.Text = "CSVファイル";
+            Label1.SetBounds(20, 153, 100, 20);
+            txtCSV_File.SetBounds(120, 150, 620, 23);
+            Label[] lblCaption = { Label2, Label3, Label4, Label5, Label6 };
+            Label[] lblCount = { lblRead_Co, lblOK_Co, lblNG_Co, lblSyori_Co, lblTouroku_Co };
+            string[] strCaption = { "読込件数", "ＯＫ件数", "ＮＧ件数", "処理件数", "登録件数" };
+            for (int i = 0; i < lblCaption.Length; i++)
+            {
+                lblCaption[i].Text = strCaption[i];
+                lblCaption[i].SetBounds(120, 190 + i * 28, 100, 20);
+                lblCount[i].BorderStyle = BorderStyle.Fixed3D;
+                lblCount[i].TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+                lblCount[i].SetBounds(220, 188 + i * 28, 100, 22);
+            }
+            string[] strFkey = { "", "終了", "", "参照", "", "", "", "", "", "設定", "エラーリスト", "読込", "更新" };
+            for (int intKey = 1; intKey <= 12; intKey++)
+            {
+                CntFP.mcntFPbtn[intKey].Text = "F" + intKey + "\n" + strFkey[intKey];
+                CntFP.mcntFPbtn[intKey].Click += CntFP_Click;
+            }
+            Controls.AddRange(new Control[] { lblTiTle, lbl種別, lblヘッド, Label1, txtCSV_File, CntHP, CntFP });
+            Controls.AddRange(lblCaption);
+            Controls.AddRange(lblCount);
+            ClientSize = new System.Drawing.Size(900, 420);
+            KeyPreview = true;
+            Name = "mFrmMT1264";
+            Text = "MT1264";
+            Load += mFrmMT1264_Load;
+            KeyDown += mFrmMT1264_KeyDown;
+            ResumeLayout(false);
+        }
+
         private bool FncFncCSV_Data_Set(int intLine, int intXml, string strData)
         {
             bool intReturn = true;

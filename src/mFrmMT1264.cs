@@ -1,6 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 using clsCommDB;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -10,6 +17,369 @@ namespace MT1264
 	[DesignerGenerated]
 	public partial class mFrmMT1264 : Form
 	{
+		private string mstr画面定義_File = "MT1264.xml";
+		internal string mstrXml画面定義_File = "";
+		internal XmlSerializer serializer = new XmlSerializer(typeof(mFrmMT1264.XmlData));
+		internal System.Text.Encoding Shift_JIS = System.Text.Encoding.GetEncoding("Shift_JIS");
+		internal mFrmMT1264.XmlData mXml画面定義;
+		private bool[] Fkey = new bool[22];
+		// The 種別 and header rows that stand before the data lines of the file read last.
+		private int mintSkipLine;
+		// The error list's rows (ライン, 仕入先, 名称, エラー内容) and the next one to print.
+		internal List<string[]> mErrList = new List<string[]>();
+		private int mintErrPos;
+
+		/// <summary>
+		/// XmlData's entries in their order: [1] Xmlタイトル, [2] Xml種別, [3] Xmlヘダー, and
+		/// [4] Xml仕入先 .. [67] Xml値引期間E for gudt項目Data index 2..65.
+		/// </summary>
+		internal static readonly FieldInfo[] mXmlFields = typeof(mFrmMT1264.XmlData).GetFields().OrderBy(f => f.MetadataToken).ToArray();
+
+		public mFrmMT1264()
+		{
+			InitializeComponent();
+		}
+
+		private void mFrmMT1264_Load(object sender, EventArgs e)
+		{
+			CntHP.mcntHP_NAME[8] = ModMT1264_Main.gstrIni担当者;
+			subXml_画面定義_Read();
+			sub画面初期化();
+		}
+
+		/// <summary>
+		/// Splits each entry of the layout at its commas into gudt項目Data (Dummy, label, Flag, col,
+		/// Check, Num, Zero, Byte, Null) and sets the title and the 種別 and header rows.
+		/// </summary>
+		internal void subXml_to_項目Data()
+		{
+			for (int intXml = 2; intXml <= 65; intXml++)
+			{
+				ModMT1264_Main.gudt項目Data[intXml] = FncXml_項目(intXml + 2);
+			}
+			ModMT1264_Main.gstrMT1264Title = FncXml_項目(1).strName;
+			ModMT1264_Main.gstr種別 = FncXml_項目(2).strName;
+			ModMT1264_Main.gint1LineFlag = FncXml_項目(2).intFlag;
+			ModMT1264_Main.gint2LineFlag = FncXml_項目(3).intFlag;
+		}
+
+		private ModMT1264_Main.udt項目Data FncXml_項目(int intField)
+		{
+			string[] strItem = ((string)mXmlFields[intField].GetValue(mXml画面定義)).Split(',');
+			ModMT1264_Main.udt項目Data udt項目 = new ModMT1264_Main.udt項目Data();
+			// Trim drops the half- and full-width padding of the label.
+			udt項目.strName = strItem[1].Trim();
+			udt項目.intFlag = Conversions.ToInteger(strItem[2]);
+			udt項目.intCol = Conversions.ToInteger(strItem[3]);
+			udt項目.intCheck = Conversions.ToInteger(strItem[4]);
+			udt項目.intNum = Conversions.ToInteger(strItem[5]);
+			udt項目.intZero = Conversions.ToInteger(strItem[6]);
+			udt項目.intByte = Conversions.ToInteger(strItem[7]);
+			udt項目.intNull = Conversions.ToInteger(strItem[8]);
+			return udt項目;
+		}
+
+		/// <summary>
+		/// Shows Fkey[1..12] on the panel's F1..F12 buttons.
+		/// </summary>
+		private void subFkey_Function()
+		{
+			for (int intKey = 1; intKey <= 12; intKey++)
+			{
+				CntFP.mcntFPbtn[intKey].Enabled = Fkey[intKey];
+			}
+		}
+
+		private void mFrmMT1264_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F12)
+			{
+				e.Handled = true;
+				subFkey_Click(e.KeyCode - Keys.F1 + 1);
+			}
+		}
+
+		private void CntFP_Click(object sender, EventArgs e)
+		{
+			subFkey_Click(Array.IndexOf(CntFP.mcntFPbtn, sender));
+		}
+
+		/// <summary>
+		/// The one handler of the keyboard's F-keys and the panel's buttons; a key that is off does nothing.
+		/// </summary>
+		internal void subFkey_Click(int intKey)
+		{
+			if (!Fkey[intKey])
+			{
+				return;
+			}
+			switch (intKey)
+			{
+				case 1:
+					Close();
+					break;
+				case 3:
+					subCSV_Select();
+					break;
+				case 9:
+					using (FrmMT1264_変更 frm変更 = new FrmMT1264_変更(this))
+					{
+						frm変更.ShowDialog(this);
+					}
+					break;
+				case 10:
+					subErrList_Print();
+					break;
+				case 11:
+					subCSV_Read();
+					break;
+				case 12:
+					subSIIRE_Update();
+					break;
+			}
+		}
+
+		private void subMsg(int intKBN, int intNO)
+		{
+			if (ModMT1264_Main.gobjCommDB.FncGET_MSG(intKBN, intNO))
+			{
+				Interaction.MsgBox(ModMT1264_Main.gobjCommDB.mstrMsg_1, MsgBoxStyle.OkOnly, null);
+			}
+		}
+
+		private void subCSV_Select()
+		{
+			using (OpenFileDialog dlg = new OpenFileDialog())
+			{
+				dlg.Filter = "CSV (*.csv)|*.csv|*.*|*.*";
+				if (dlg.ShowDialog(this) == DialogResult.OK)
+				{
+					txtCSV_File.Text = dlg.FileName;
+				}
+			}
+		}
+
+		private static string[] FncCSV_Split(string strLine)
+		{
+			return Array.ConvertAll(strLine.Split(','), strItem => strItem.Trim().Trim('"'));
+		}
+
+		/// <summary>
+		/// Reads the CSV file (Shift_JIS) into gudtSIIRE, one slot a data line, and checks each line.
+		/// </summary>
+		private void subCSV_Read()
+		{
+			string strFile = txtCSV_File.Text.Trim();
+			if (strFile == "")
+			{
+				subMsg(10, 1);
+				return;
+			}
+			if (!File.Exists(strFile))
+			{
+				subMsg(10, 2);
+				return;
+			}
+			string[] strLines = File.ReadAllLines(strFile, Shift_JIS);
+			int intSkip = 0;
+			if (ModMT1264_Main.gint1LineFlag == 1)
+			{
+				if (ModMT1264_Main.gstr種別 != "" && (strLines.Length == 0 || FncCSV_Split(strLines[0])[0] != ModMT1264_Main.gstr種別))
+				{
+					subMsg(10, 3);
+					return;
+				}
+				intSkip = 1;
+			}
+			if (ModMT1264_Main.gint2LineFlag == 1)
+			{
+				intSkip++;
+			}
+			mintSkipLine = intSkip;
+			int intCount = Math.Max(strLines.Length - intSkip, 0);
+			int intOK = 0;
+			ModMT1264_Main.gudtSIIRE = new ModMT1264_Main.udtSIIRE_Data[intCount];
+			CntFP.mcntFPintPbar[1] = intCount;
+			for (int intLine = 0; intLine < intCount; intLine++)
+			{
+				SubGobjSIIRE_New(intLine);
+				subCSV_Line_Check(intLine, FncCSV_Split(strLines[intLine + intSkip]));
+				if (ModMT1264_Main.gudtSIIRE[intLine].mintERR == 0)
+				{
+					intOK++;
+				}
+				CntFP.mcntFPintPbar[0] = intLine + 1;
+				CntFP.cntsubFP_Disp(6);
+			}
+			lblRead_Co.Text = intCount.ToString();
+			lblOK_Co.Text = intOK.ToString();
+			lblNG_Co.Text = (intCount - intOK).ToString();
+			lblSyori_Co.Text = "";
+			lblTouroku_Co.Text = "";
+			Fkey[10] = intCount > intOK;
+			Fkey[12] = intOK > 0;
+			subFkey_Function();
+			CntFP.mcntFPstrMsg = "読込が終了しました。";
+			CntFP.cntsubFP_Disp(5);
+		}
+
+		/// <summary>
+		/// Checks each field that the settings read (Flag 1) by its entry's Null, Num, Zero and Byte;
+		/// the first that fails marks the line NG, else a filled field is set and master-checked.
+		/// </summary>
+		private void subCSV_Line_Check(int intLine, string[] strItem)
+		{
+			for (int intXml = 2; intXml <= 65; intXml++)
+			{
+				ModMT1264_Main.udt項目Data udt項目 = ModMT1264_Main.gudt項目Data[intXml];
+				if (udt項目.intFlag != 1)
+				{
+					continue;
+				}
+				string strData = udt項目.intCol >= 1 && udt項目.intCol <= strItem.Length ? strItem[udt項目.intCol - 1] : "";
+				string strCode = "";
+				if (strData == "")
+				{
+					strCode = udt項目.intNull == 1 ? "(Nu)" : "";
+				}
+				else if (udt項目.intNum == 1 && !Information.IsNumeric(strData))
+				{
+					strCode = "(N)";
+				}
+				else if (udt項目.intZero == 1 && Information.IsNumeric(strData) && Conversions.ToDecimal(strData) == 0m)
+				{
+					strCode = "(Z)";
+				}
+				else if (Shift_JIS.GetByteCount(strData) > udt項目.intByte)
+				{
+					strCode = "(B)";
+				}
+				if (strCode != "")
+				{
+					FncFncCSV_Data_Set(intLine, 90, "");
+					FncFncCSV_Data_Set(intLine, 91, udt項目.strName + strCode);
+				}
+				else if (strData != "")
+				{
+					FncFncCSV_Data_Set(intLine, intXml, strData);
+				}
+			}
+		}
+
+		/// <summary>
+		/// true when the supplier master holds the code for the company gintIni会社.
+		/// </summary>
+		private bool FncSIIRE_Check(int intCD)
+		{
+			return ModMT1264_Main.gobjSIIRE.fnc仕入先_Check(ModMT1264_Main.gintIni会社, intCD);
+		}
+
+		/// <summary>
+		/// true when the name master holds the kind and the code.
+		/// </summary>
+		private bool FncSName_Check(int intKBN, int intCD)
+		{
+			return ModMT1264_Main.gobjCommDB.FncGET_NAME(intKBN, intCD);
+		}
+
+		/// <summary>
+		/// true for a real calendar date written as yyyymmdd.
+		/// </summary>
+		private bool FncDate_Check(int intDate)
+		{
+			DateTime dtmDate;
+			return DateTime.TryParseExact(intDate.ToString("00000000"), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out dtmDate);
+		}
+
+		/// <summary>
+		/// Writes every OK line to the supplier master: an update when the code is there, else an insert.
+		/// </summary>
+		private void subSIIRE_Update()
+		{
+			int intSyori = 0;
+			int intTouroku = 0;
+			CntFP.mcntFPintPbar[1] = ModMT1264_Main.gudtSIIRE.Length;
+			for (int intLine = 0; intLine < ModMT1264_Main.gudtSIIRE.Length; intLine++)
+			{
+				if (ModMT1264_Main.gudtSIIRE[intLine].mintERR == 0)
+				{
+					intSyori++;
+					bool blnRet = FncSIIRE_Check(ModMT1264_Main.gudtSIIRE[intLine].mintCD) ? FncSIIRE_UpDate(intLine) : FncSIIRE_Insert(intLine);
+					if (blnRet)
+					{
+						intTouroku++;
+					}
+				}
+				CntFP.mcntFPintPbar[0] = intLine + 1;
+				CntFP.cntsubFP_Disp(6);
+			}
+			lblSyori_Co.Text = intSyori.ToString();
+			lblTouroku_Co.Text = intTouroku.ToString();
+			Fkey[12] = false;
+			subFkey_Function();
+			CntFP.mcntFPstrMsg = "更新が終了しました。";
+			CntFP.cntsubFP_Disp(5);
+		}
+
+		/// <summary>
+		/// Prints the NG lines on the printer of Xmlプリンター, or the default printer when it is empty.
+		/// </summary>
+		private void subErrList_Print()
+		{
+			PrintDocument docErrList = FncErrList_Document();
+			docErrList.Print();
+			CntFP.mcntFPstrMsg = "エラーリストを印刷しました。";
+			CntFP.cntsubFP_Disp(5);
+		}
+
+		internal PrintDocument FncErrList_Document()
+		{
+			mErrList.Clear();
+			for (int intLine = 0; intLine < ModMT1264_Main.gudtSIIRE.Length; intLine++)
+			{
+				ModMT1264_Main.udtSIIRE_Data udtLine = ModMT1264_Main.gudtSIIRE[intLine];
+				if (udtLine.mintERR == 1)
+				{
+					mErrList.Add(new[] { (intLine + mintSkipLine + 1).ToString(), udtLine.mintCD.ToString(), udtLine.mstrNM, udtLine.mstrErr.Trim().TrimStart(',') });
+				}
+			}
+			mintErrPos = 0;
+			PrintDocument docErrList = new PrintDocument();
+			docErrList.DocumentName = ModMT1264_Main.gstrPGMID;
+			if (!string.IsNullOrEmpty(mXml画面定義.Xmlプリンター))
+			{
+				docErrList.PrinterSettings.PrinterName = mXml画面定義.Xmlプリンター;
+			}
+			docErrList.PrintPage += subErrList_PrintPage;
+			return docErrList;
+		}
+
+		/// <summary>
+		/// One page: the heading of Xml帳票ヘッダーA, then as many rows as the page holds.
+		/// </summary>
+		internal void subErrList_PrintPage(object sender, PrintPageEventArgs e)
+		{
+			string[] strHead = mXml画面定義.Xml帳票ヘッダーA.Split(',');
+			int[] intX = { 0, 50, 120, 330 };
+			float sngLine = Font.GetHeight(e.Graphics);
+			float sngY = e.MarginBounds.Top;
+			for (int i = 0; i < intX.Length; i++)
+			{
+				e.Graphics.DrawString(strHead[i + 1], Font, Brushes.Black, e.MarginBounds.Left + intX[i], sngY);
+			}
+			sngY += sngLine * 2;
+			while (mintErrPos < mErrList.Count && sngY + sngLine <= e.MarginBounds.Bottom)
+			{
+				for (int i = 0; i < intX.Length; i++)
+				{
+					e.Graphics.DrawString(mErrList[mintErrPos][i], Font, Brushes.Black, e.MarginBounds.Left + intX[i], sngY);
+				}
+				mintErrPos++;
+				sngY += sngLine;
+			}
+			e.HasMorePages = mintErrPos < mErrList.Count;
+		}
+
 		/// <summary>
 		/// Resets one supplier slot in the shared gudtSIIRE array to empty values: zero for numbers
 		/// and an empty string for text. intLine must be a valid index into that array, or the
