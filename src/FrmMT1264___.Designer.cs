@@ -1917,7 +1917,7 @@ namespace MT1264
 			CancelButton = btnClose;
 			ClientSize = new System.Drawing.Size(1084, 552);
 			FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-			StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			Name = "FrmMT1264_変更";
 			Text = "仕入先CSV取込 設定変更";
 			ResumeLayout(false);

@@ -359,23 +359,27 @@ namespace MT1264
 		/// </summary>
 		internal void subErrList_PrintPage(object sender, PrintPageEventArgs e)
 		{
+			// Laid out in points; MarginBounds is given in hundredths of an inch.
+			e.Graphics.PageUnit = GraphicsUnit.Point;
+			RectangleF rctMargin = new RectangleF(e.MarginBounds.X * 0.72F, e.MarginBounds.Y * 0.72F, e.MarginBounds.Width * 0.72F, e.MarginBounds.Height * 0.72F);
 			string[] strHead = mXml画面定義.Xml帳票ヘッダーA.Split(',');
-			int[] intX = { 0, 50, 120, 330 };
-			float sngLine = Font.GetHeight(e.Graphics);
-			float sngY = e.MarginBounds.Top;
-			for (int i = 0; i < intX.Length; i++)
+			float[] sngX = { 0F, 36F, 80F, 220F, rctMargin.Width };
+			float sngLine = Font.GetHeight(e.Graphics) * 1.2F;
+			float sngY = rctMargin.Top;
+			// Each cell is clipped to its column; the heading's cells may take three lines.
+			Action<string[], float> subCells = (strCell, sngHeight) =>
 			{
-				e.Graphics.DrawString(strHead[i + 1], Font, Brushes.Black, e.MarginBounds.Left + intX[i], sngY);
-			}
-			sngY += sngLine * 2;
-			while (mintErrPos < mErrList.Count && sngY + sngLine <= e.MarginBounds.Bottom)
-			{
-				for (int i = 0; i < intX.Length; i++)
+				for (int i = 0; i < 4; i++)
 				{
-					e.Graphics.DrawString(mErrList[mintErrPos][i], Font, Brushes.Black, e.MarginBounds.Left + intX[i], sngY);
+					e.Graphics.DrawString(strCell[i], Font, Brushes.Black, new RectangleF(rctMargin.Left + sngX[i], sngY, sngX[i + 1] - sngX[i], sngHeight));
 				}
+				sngY += sngHeight;
+			};
+			subCells(new[] { strHead[1], strHead[2], strHead[3], strHead[4] }, sngLine * 4);
+			while (mintErrPos < mErrList.Count && sngY + sngLine <= rctMargin.Bottom)
+			{
+				subCells(mErrList[mintErrPos], sngLine);
 				mintErrPos++;
-				sngY += sngLine;
 			}
 			e.HasMorePages = mintErrPos < mErrList.Count;
 		}

@@ -21,6 +21,7 @@ namespace CntFP
                 mcntFPbtn[i] = new Button();
                 mcntFPbtn[i].SetBounds(4 + (i - 1) * 74, 32, 72, 36);
                 mcntFPbtn[i].Text = "F" + i;
+                mcntFPbtn[i].Font = new System.Drawing.Font(Font.FontFamily, 7.5F);
                 Controls.Add(mcntFPbtn[i]);
             }
             mlblMsg.SetBounds(4, 6, 500, 20);

@@ -25,7 +25,9 @@ namespace MT1264.Tests
                 using (Bitmap bmp = new Bitmap(400, 400))
                 using (Graphics g = Graphics.FromImage(bmp))
                 {
-                    int rows = (int)(frm.Font.GetHeight(g) * 4.5f);
+                    // The heading takes four lines and a row one, in points: room for two rows a page.
+                    g.PageUnit = GraphicsUnit.Point;
+                    int rows = (int)(frm.Font.GetHeight(g) * 1.2f * 6.5f / 0.72f);
                     PrintPageEventArgs e;
                     do
                     {
