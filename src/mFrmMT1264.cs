@@ -58,8 +58,9 @@ namespace MT1264
 				ModMT1264_Main.gudt項目Data[intXml] = FncXml_項目(intXml + 2);
 			}
 			ModMT1264_Main.gstrMT1264Title = FncXml_項目(1).strName;
-			ModMT1264_Main.gstr種別 = FncXml_項目(2).strName;
-			ModMT1264_Main.gint1LineFlag = FncXml_項目(2).intFlag;
+			ModMT1264_Main.udt項目Data udt種別 = FncXml_項目(2);
+			ModMT1264_Main.gstr種別 = udt種別.strName;
+			ModMT1264_Main.gint1LineFlag = udt種別.intFlag;
 			ModMT1264_Main.gint2LineFlag = FncXml_項目(3).intFlag;
 		}
 
