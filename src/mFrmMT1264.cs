@@ -6,6 +6,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using clsCommDB;
@@ -160,9 +161,12 @@ namespace MT1264
 			}
 		}
 
+		/// <summary>
+		/// Splits a line at its commas, except those inside a field that is quoted from its first to its last character.
+		/// </summary>
 		private static string[] FncCSV_Split(string strLine)
 		{
-			return Array.ConvertAll(strLine.Split(','), strItem => strItem.Trim().Trim('"'));
+			return Regex.Matches(strLine, "(?<=^|,)(\"[^\"]*\"(?=,|$)|[^,]*)").Cast<Match>().Select(m => m.Groups[1].Value.Trim().Trim('"')).ToArray();
 		}
 
 		/// <summary>

@@ -29,11 +29,12 @@ namespace MT1264.Tests
             using (Screen s = new Screen())
             {
                 mFrmMT1264 frm = s.Open();
-                frm.txtCSV_File.Text = s.Csv("仕入先", "コード,名称,カナ", "\"100\",\"山田商店\",\"ﾔﾏﾀﾞ\"", "101,漢字が長すぎる仕入先の名称です漢字が長すぎる仕入先の名称です,ｶﾅ");
+                frm.txtCSV_File.Text = s.Csv("仕入先", "コード,名称,カナ", "\"100\",\"山田商店\",\"ﾔﾏﾀﾞ\"", "101,漢字が長すぎる仕入先の名称です漢字が長すぎる仕入先の名称です,ｶﾅ", "102,\"鈴木,本店\",ｽｽﾞｷ");
                 s.Key(11);
-                Assert.Equal(new[] { "2", "1", "1" }, new[] { frm.lblRead_Co.Text, frm.lblOK_Co.Text, frm.lblNG_Co.Text });
+                Assert.Equal(new[] { "3", "2", "1" }, new[] { frm.lblRead_Co.Text, frm.lblOK_Co.Text, frm.lblNG_Co.Text });
                 ModMT1264_Main.udtSIIRE_Data good = ModMT1264_Main.gudtSIIRE[0];
                 Assert.Equal(new object[] { 100, "山田商店", "ﾔﾏﾀﾞ", 0 }, new object[] { good.mintCD, good.mstrNM, good.mstrKANA, good.mintERR });
+                Assert.Equal(new[] { "鈴木,本店", "ｽｽﾞｷ" }, new[] { ModMT1264_Main.gudtSIIRE[2].mstrNM, ModMT1264_Main.gudtSIIRE[2].mstrKANA });
                 Assert.Equal(" ,漢字(B)", ModMT1264_Main.gudtSIIRE[1].mstrErr);
                 Assert.True(frm.CntFP.mcntFPbtn[10].Enabled && frm.CntFP.mcntFPbtn[12].Enabled);
             }
