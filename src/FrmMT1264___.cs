@@ -69,13 +69,14 @@ namespace MT1264
 		}
 
 		/// <summary>
-		/// Sets column intColumn of the entry mXmlFields[intField] of the boxed XmlData.
+		/// Sets column intColumn of the entry mXmlFields[intField] of the boxed XmlData; a comma typed in
+		/// the value is dropped, as it would split the entry.
 		/// </summary>
 		private static void subEntry_Set(object objXml, int intField, int intColumn, string strValue)
 		{
 			FieldInfo fldEntry = mFrmMT1264.mXmlFields[intField];
 			string[] strItem = ((string)fldEntry.GetValue(objXml)).Split(',');
-			strItem[intColumn] = strValue;
+			strItem[intColumn] = strValue.Replace(",", "");
 			fldEntry.SetValue(objXml, string.Join(",", strItem));
 		}
 	}

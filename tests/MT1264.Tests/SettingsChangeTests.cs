@@ -19,7 +19,7 @@ namespace MT1264.Tests
                     Assert.Equal("仕入先", dlg.txtSyubetu_Nm.Text);
                     Assert.Equal("2", dlg.TxtC2.Text);
                     Assert.Equal("地区コード", dlg.ChkT27.Text);
-                    dlg.txtName.Text = "新タイトル";
+                    dlg.txtName.Text = "新,タイトル";
                     dlg.ChkHeder.Checked = false;
                     dlg.TxtC2.Text = "5";
                     dlg.ChkT27.Checked = true;
