@@ -230,7 +230,8 @@ namespace MT1264
 
 		/// <summary>
 		/// Checks each field that the settings read (Flag 1) by its entry's Null, Num, Zero and Byte;
-		/// the first that fails marks the line NG, else a filled field is set and master-checked.
+		/// the first of these that fails is added to the line's errors and marks it NG, else a filled
+		/// field is set and master-checked.
 		/// </summary>
 		private void subCSV_Line_Check(int intLine, string[] strItem)
 		{
