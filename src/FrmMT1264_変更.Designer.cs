@@ -278,15 +278,15 @@ namespace MT1264
 			}
 		}
 
-		virtual internal System.Windows.Forms.CheckBox CheckBox28 {
+		virtual internal System.Windows.Forms.CheckBox ChkM28 {
 			[System.Diagnostics.DebuggerNonUserCode()]
 			get {
-				return _CheckBox28;
+				return _ChkM28;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			[System.Diagnostics.DebuggerNonUserCode()]
 			set {
-				_CheckBox28 = value;
+				_ChkM28 = value;
 			}
 		}
 
@@ -1478,7 +1478,7 @@ namespace MT1264
 			}
 		}
 
-		private System.Windows.Forms.CheckBox _CheckBox28;
+		private System.Windows.Forms.CheckBox _ChkM28;
 		private System.Windows.Forms.CheckBox _ChkHeder;
 		private System.Windows.Forms.CheckBox _ChkM17;
 		private System.Windows.Forms.CheckBox _ChkM18;
@@ -1683,7 +1683,7 @@ namespace MT1264
 
 		private void InitializeComponent()
 		{
-			CheckBox28 = new System.Windows.Forms.CheckBox();
+			ChkM28 = new System.Windows.Forms.CheckBox();
 			ChkHeder = new System.Windows.Forms.CheckBox();
 			ChkM17 = new System.Windows.Forms.CheckBox();
 			ChkM18 = new System.Windows.Forms.CheckBox();
@@ -1885,7 +1885,7 @@ namespace MT1264
 			// Field k = 1..64 in XmlData order (Xml仕入先 .. Xml値引期間E): TxtC{k}, ChkT{k + 16}, ChkM{k + 16}.
 			mTxtC = new NnsTextBox.NnsTextBox[] { TxtC1, TxtC2, TxtC3, TxtC4, TxtC5, TxtC6, TxtC7, TxtC8, TxtC9, TxtC10, TxtC11, TxtC12, TxtC13, TxtC14, TxtC15, TxtC16, TxtC17, TxtC18, TxtC19, TxtC20, TxtC21, TxtC22, TxtC23, TxtC24, TxtC25, TxtC26, TxtC27, TxtC28, TxtC29, TxtC30, TxtC31, TxtC32, TxtC33, TxtC34, TxtC35, TxtC36, TxtC37, TxtC38, TxtC39, TxtC40, TxtC41, TxtC42, TxtC43, TxtC44, TxtC45, TxtC46, TxtC47, TxtC48, TxtC49, TxtC50, TxtC51, TxtC52, TxtC53, TxtC54, TxtC55, TxtC56, TxtC57, TxtC58, TxtC59, TxtC60, TxtC61, TxtC62, TxtC63, TxtC64 };
 			mChkT = new System.Windows.Forms.CheckBox[] { ChkT17, ChkT18, ChkT19, ChkT20, ChkT21, ChkT22, ChkT23, ChkT24, ChkT25, ChkT26, ChkT27, ChkT28, ChkT29, ChkT30, ChkT31, ChkT32, ChkT33, ChkT34, ChkT35, ChkT36, ChkT37, ChkT38, ChkT39, ChkT40, ChkT41, ChkT42, ChkT43, ChkT44, ChkT45, ChkT46, ChkT47, ChkT48, ChkT49, ChkT50, ChkT51, ChkT52, ChkT53, ChkT54, ChkT55, ChkT56, ChkT57, ChkT58, ChkT59, ChkT60, ChkT61, ChkT62, ChkT63, ChkT64, ChkT65, ChkT66, ChkT67, ChkT68, ChkT69, ChkT70, ChkT71, ChkT72, ChkT73, ChkT74, ChkT75, ChkT76, ChkT77, ChkT78, ChkT79, ChkT80 };
-			mChkM = new System.Windows.Forms.CheckBox[] { ChkM17, ChkM18, ChkM19, ChkM20, ChkM21, ChkM22, ChkM23, ChkM24, ChkM25, ChkM26, ChkM27, CheckBox28, ChkM29, ChkM30, ChkM31, ChkM32, ChkM33, ChkM34, ChkM35, ChkM36, ChkM37, ChkM38, ChkM39, ChkM40, ChkM41, ChkM42, ChkM43, ChkM44, ChkM45, ChkM46, ChkM47, ChkM48, ChkM49, ChkM50, ChkM51, ChkM52, ChkM53, ChkM54, ChkM55, ChkM56, ChkM57, ChkM58, ChkM59, ChkM60, ChkM61, ChkM62, ChkM63, ChkM64, ChkM65, ChkM66, ChkM67, ChkM68, ChkM69, ChkM70, ChkM71, ChkM72, ChkM73, ChkM74, ChkM75, ChkM76, ChkM77, ChkM78, ChkM79, ChkM80 };
+			mChkM = new System.Windows.Forms.CheckBox[] { ChkM17, ChkM18, ChkM19, ChkM20, ChkM21, ChkM22, ChkM23, ChkM24, ChkM25, ChkM26, ChkM27, ChkM28, ChkM29, ChkM30, ChkM31, ChkM32, ChkM33, ChkM34, ChkM35, ChkM36, ChkM37, ChkM38, ChkM39, ChkM40, ChkM41, ChkM42, ChkM43, ChkM44, ChkM45, ChkM46, ChkM47, ChkM48, ChkM49, ChkM50, ChkM51, ChkM52, ChkM53, ChkM54, ChkM55, ChkM56, ChkM57, ChkM58, ChkM59, ChkM60, ChkM61, ChkM62, ChkM63, ChkM64, ChkM65, ChkM66, ChkM67, ChkM68, ChkM69, ChkM70, ChkM71, ChkM72, ChkM73, ChkM74, ChkM75, ChkM76, ChkM77, ChkM78, ChkM79, ChkM80 };
 			SuspendLayout();
 			Label3.Text = "タイトル";
 			Label3.SetBounds(12, 15, 70, 20);

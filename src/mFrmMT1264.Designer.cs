@@ -8,7 +8,7 @@ namespace MT1264
     public partial class mFrmMT1264 : System.Windows.Forms.Form
     {
 
-        internal System.Windows.Forms.Label lblTiTle;
+        internal System.Windows.Forms.Label lblTitle;
         internal System.Windows.Forms.Label lbl種別;
         internal System.Windows.Forms.Label lblヘッド;
         internal System.Windows.Forms.Label Label1;
@@ -28,7 +28,7 @@ namespace MT1264
 
         private void InitializeComponent()
         {
-            lblTiTle = new System.Windows.Forms.Label();
+            lblTitle = new System.Windows.Forms.Label();
             lbl種別 = new System.Windows.Forms.Label();
             lblヘッド = new System.Windows.Forms.Label();
             Label1 = new System.Windows.Forms.Label();
@@ -48,8 +48,8 @@ namespace MT1264
             SuspendLayout();
             CntHP.Dock = DockStyle.Top;
             CntFP.Dock = DockStyle.Bottom;
-            lblTiTle.Font = new System.Drawing.Font(Font.FontFamily, 16F);
-            lblTiTle.SetBounds(20, 50, 600, 32);
+            lblTitle.Font = new System.Drawing.Font(Font.FontFamily, 16F);
+            lblTitle.SetBounds(20, 50, 600, 32);
             lbl種別.SetBounds(20, 90, 600, 20);
             lblヘッド.SetBounds(20, 115, 600, 20);
             Label1.Text = "CSVファイル";
@@ -72,7 +72,7 @@ namespace MT1264
                 CntFP.mcntFPbtn[intKey].Text = "F" + intKey + "\n" + strFkey[intKey];
                 CntFP.mcntFPbtn[intKey].Click += CntFP_Click;
             }
-            Controls.AddRange(new Control[] { lblTiTle, lbl種別, lblヘッド, Label1, txtCSV_File, CntHP, CntFP });
+            Controls.AddRange(new Control[] { lblTitle, lbl種別, lblヘッド, Label1, txtCSV_File, CntHP, CntFP });
             Controls.AddRange(lblCaption);
             Controls.AddRange(lblCount);
             ClientSize = new System.Drawing.Size(900, 420);
@@ -84,9 +84,9 @@ namespace MT1264
             ResumeLayout(false);
         }
 
-        private bool FncFncCSV_Data_Set(int intLine, int intXml, string strData)
+        private bool FncCSV_Data_Set(int intLine, int intXml, string strData)
         {
-            bool intReturn = true;
+            bool blnReturn = true;
 
             int intCOLKM = 0;
             var strMsg = "";
@@ -1045,7 +1045,7 @@ namespace MT1264
                     }
             }
 
-            return intReturn;
+            return blnReturn;
         }
     }
 }

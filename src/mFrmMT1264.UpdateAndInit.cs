@@ -35,7 +35,7 @@ namespace MT1264
         /// <summary>
         /// 仕入先マスタ変更
         /// </summary>
-        private bool FncSIIRE_UpDate(int intLine)
+        private bool FncSIIRE_Update(int intLine)
         {
             bool blnRet = true;
 
@@ -175,7 +175,7 @@ namespace MT1264
         public void sub画面初期化()
         {
             // The title is trimmed because it may be read with padding.
-            lblTiTle.Text = ModMT1264_Main.gstrMT1264Title.Trim();
+            lblTitle.Text = ModMT1264_Main.gstrMT1264Title.Trim();
 
             //種別行
             if (ModMT1264_Main.gint1LineFlag == 1)

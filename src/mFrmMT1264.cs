@@ -207,7 +207,7 @@ namespace MT1264
 			CntFP.mcntFPintPbar[1] = intCount;
 			for (int intLine = 0; intLine < intCount; intLine++)
 			{
-				SubGobjSIIRE_New(intLine);
+				SubGudtSIIRE_New(intLine);
 				subCSV_Line_Check(intLine, FncCSV_Split(strLines[intLine + intSkip]));
 				if (ModMT1264_Main.gudtSIIRE[intLine].mintERR == 0)
 				{
@@ -262,12 +262,12 @@ namespace MT1264
 				}
 				if (strCode != "")
 				{
-					FncFncCSV_Data_Set(intLine, 90, "");
-					FncFncCSV_Data_Set(intLine, 91, udt項目.strName + strCode);
+					FncCSV_Data_Set(intLine, 90, "");
+					FncCSV_Data_Set(intLine, 91, udt項目.strName + strCode);
 				}
 				else if (strData != "")
 				{
-					FncFncCSV_Data_Set(intLine, intXml, strData);
+					FncCSV_Data_Set(intLine, intXml, strData);
 				}
 			}
 		}
@@ -310,7 +310,7 @@ namespace MT1264
 				if (ModMT1264_Main.gudtSIIRE[intLine].mintERR == 0)
 				{
 					intSyori++;
-					bool blnRet = FncSIIRE_Check(ModMT1264_Main.gudtSIIRE[intLine].mintCD) ? FncSIIRE_UpDate(intLine) : FncSIIRE_Insert(intLine);
+					bool blnRet = FncSIIRE_Check(ModMT1264_Main.gudtSIIRE[intLine].mintCD) ? FncSIIRE_Update(intLine) : FncSIIRE_Insert(intLine);
 					if (blnRet)
 					{
 						intTouroku++;
@@ -395,7 +395,7 @@ namespace MT1264
 		/// and an empty string for text. intLine must be a valid index into that array, or the
 		/// array access throws.
 		/// </summary>
-		private void SubGobjSIIRE_New(int intLine)
+		private void SubGudtSIIRE_New(int intLine)
 		{
 			int line = intLine;
 			ModMT1264_Main.gudtSIIRE[line].mintKAISYA = 0;

@@ -28,7 +28,7 @@ namespace MT1264.Tests
                     dlg.btnSave.PerformClick();
                 });
                 Assert.True(dlg.IsDisposed);
-                Assert.Equal("新タイトル", frm.lblTiTle.Text);
+                Assert.Equal("新タイトル", frm.lblTitle.Text);
                 Assert.Equal("ヘッドの行はありません。", frm.lblヘッド.Text);
                 ModMT1264_Main.udt項目Data chiku = ModMT1264_Main.gudt項目Data[12];
                 Assert.Equal(new[] { 1, 4, 1, 1, 2 }, new[] { chiku.intFlag, chiku.intCol, chiku.intCheck, chiku.intNum, chiku.intByte });

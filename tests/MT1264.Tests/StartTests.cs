@@ -13,7 +13,7 @@ namespace MT1264.Tests
             using (Screen s = new Screen())
             {
                 mFrmMT1264 frm = s.Open();
-                Assert.Equal("仕入先CSV取込 処理", frm.lblTiTle.Text);
+                Assert.Equal("仕入先CSV取込 処理", frm.lblTitle.Text);
                 Assert.Equal("種別の行があります。種別は : 仕入先 です。 ", frm.lbl種別.Text);
                 Assert.Equal("ヘッドの行があります。", frm.lblヘッド.Text);
                 Assert.Equal("", frm.lblRead_Co.Text + frm.lblOK_Co.Text + frm.lblNG_Co.Text + frm.lblSyori_Co.Text + frm.lblTouroku_Co.Text);
@@ -42,7 +42,7 @@ namespace MT1264.Tests
 
                 File.WriteAllText(file, xml.Replace("仕入先CSV取込 処理", "取込テスト").Replace("Dummy,                   仕入先,0001,000", "Dummy,                   仕入先,0000,000"), Screen.Shift_JIS);
                 mFrmMT1264 frm = s.Open();
-                Assert.Equal("取込テスト", frm.lblTiTle.Text);
+                Assert.Equal("取込テスト", frm.lblTitle.Text);
                 Assert.Equal("ヘッドの行はありません。", frm.lblヘッド.Text);
             }
         }
