@@ -89,8 +89,7 @@ namespace MT1264
             bool blnReturn = true;
 
             int intCOLKM = 0;
-            var strMsg = "";
-            intCOLKM = 0;
+            string strMsg = "";
             if (intXml < 90)
             {
                 strMsg = ModMT1264_Main.gudt項目Data[intXml].strName.Trim();

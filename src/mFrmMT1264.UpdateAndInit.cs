@@ -21,10 +21,9 @@ namespace MT1264
             // the insert takes its values only from that object.
             SubudtSIIRE_To_gobjSIIRE(intLine);
 
-            clsSIIRE.mclsSIIRE objSIIRE = ModMT1264_Main.gobjSIIRE;
             // A failed insert is reported back as false and no exception is raised here, so the
             // caller decides whether to count the row as rejected or stop.
-            if (!objSIIRE.fnc仕入先_新規())
+            if (!ModMT1264_Main.gobjSIIRE.fnc仕入先_新規())
             {
                 blnRet = false;
             }
@@ -43,9 +42,8 @@ namespace MT1264
             // path and the update path.
             SubudtSIIRE_To_gobjSIIRE(intLine);
 
-            clsSIIRE.mclsSIIRE objSIIRE = ModMT1264_Main.gobjSIIRE;
             // A failed update returns false in the same way as a failed insert.
-            if (!objSIIRE.fnc仕入先_変更())
+            if (!ModMT1264_Main.gobjSIIRE.fnc仕入先_変更())
             {
                 blnRet = false;
             }

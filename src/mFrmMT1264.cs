@@ -9,7 +9,6 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using clsCommDB;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -397,76 +396,75 @@ namespace MT1264
 		/// </summary>
 		private void SubGudtSIIRE_New(int intLine)
 		{
-			int line = intLine;
-			ModMT1264_Main.gudtSIIRE[line].mintKAISYA = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintCD = 0;
-			ModMT1264_Main.gudtSIIRE[line].mstrNM = "";
-			ModMT1264_Main.gudtSIIRE[line].mstrKANA = "";
-			ModMT1264_Main.gudtSIIRE[line].mstrDAIHY = "";
-			ModMT1264_Main.gudtSIIRE[line].mstrZIPCD = "";
-			ModMT1264_Main.gudtSIIRE[line].mstrADDR1 = "";
-			ModMT1264_Main.gudtSIIRE[line].mstrADDR2 = "";
-			ModMT1264_Main.gudtSIIRE[line].mstrTEL = "";
-			ModMT1264_Main.gudtSIIRE[line].mstrFAX = "";
-			ModMT1264_Main.gudtSIIRE[line].mstrMAIL = "";
-			ModMT1264_Main.gudtSIIRE[line].mintCHIKU = 0;
-			ModMT1264_Main.gudtSIIRE[line].mdecBUBIK = 0m;
-			ModMT1264_Main.gudtSIIRE[line].mintSOUGAKU = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintSIME1 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintSIME2 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintSIME3 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintSIME4 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintSIME5 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintSIME6 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintSAITO_T = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintSAITO_H = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintTAXKUBN = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintTAXCOMP = 0;
-			ModMT1264_Main.gudtSIIRE[line].mstrFBANK = "";
-			ModMT1264_Main.gudtSIIRE[line].mintFBANKCD = 0;
-			ModMT1264_Main.gudtSIIRE[line].mstrFSITEN = "";
-			ModMT1264_Main.gudtSIIRE[line].mintFSITENCD = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintKKUBN = 0;
-			ModMT1264_Main.gudtSIIRE[line].mlngFKOZA = 0L;
-			ModMT1264_Main.gudtSIIRE[line].mstrFNAME = "";
-			ModMT1264_Main.gudtSIIRE[line].mstrFNAMEKANA = "";
-			ModMT1264_Main.gudtSIIRE[line].mintTESU1 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintTESU2 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintHAKUBN = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintHAHOU = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintEOSTESU1 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mdecEOSTESU2 = 0m;
-			ModMT1264_Main.gudtSIIRE[line].mintOHKBN = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintWAREK = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintJDOKUBN = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintCYCLE1 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintCYCLE2 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintCYCLE3 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintCYCLE4 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintCYCLE5 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintCYCLE6 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintCYCLE7 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintNCYCLE1 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintNCYCLE2 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintNCYCLE3 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintNCYCLE4 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintNCYCLE5 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintNCYCLE6 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintNCYCLE7 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintHYUDENLINE = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintCYOUAI = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintSITE1 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintSITE2 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintSITE3 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintSITE4 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintSITE5 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintSITE6 = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintNDATES = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintNDATEE = 0;
-			ModMT1264_Main.gudtSIIRE[line].mintERR = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintKAISYA = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintCD = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mstrNM = "";
+			ModMT1264_Main.gudtSIIRE[intLine].mstrKANA = "";
+			ModMT1264_Main.gudtSIIRE[intLine].mstrDAIHY = "";
+			ModMT1264_Main.gudtSIIRE[intLine].mstrZIPCD = "";
+			ModMT1264_Main.gudtSIIRE[intLine].mstrADDR1 = "";
+			ModMT1264_Main.gudtSIIRE[intLine].mstrADDR2 = "";
+			ModMT1264_Main.gudtSIIRE[intLine].mstrTEL = "";
+			ModMT1264_Main.gudtSIIRE[intLine].mstrFAX = "";
+			ModMT1264_Main.gudtSIIRE[intLine].mstrMAIL = "";
+			ModMT1264_Main.gudtSIIRE[intLine].mintCHIKU = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mdecBUBIK = 0m;
+			ModMT1264_Main.gudtSIIRE[intLine].mintSOUGAKU = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintSIME1 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintSIME2 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintSIME3 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintSIME4 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintSIME5 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintSIME6 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintSAITO_T = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintSAITO_H = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintTAXKUBN = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintTAXCOMP = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mstrFBANK = "";
+			ModMT1264_Main.gudtSIIRE[intLine].mintFBANKCD = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mstrFSITEN = "";
+			ModMT1264_Main.gudtSIIRE[intLine].mintFSITENCD = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintKKUBN = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mlngFKOZA = 0L;
+			ModMT1264_Main.gudtSIIRE[intLine].mstrFNAME = "";
+			ModMT1264_Main.gudtSIIRE[intLine].mstrFNAMEKANA = "";
+			ModMT1264_Main.gudtSIIRE[intLine].mintTESU1 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintTESU2 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintHAKUBN = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintHAHOU = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintEOSTESU1 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mdecEOSTESU2 = 0m;
+			ModMT1264_Main.gudtSIIRE[intLine].mintOHKBN = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintWAREK = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintJDOKUBN = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintCYCLE1 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintCYCLE2 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintCYCLE3 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintCYCLE4 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintCYCLE5 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintCYCLE6 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintCYCLE7 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintNCYCLE1 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintNCYCLE2 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintNCYCLE3 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintNCYCLE4 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintNCYCLE5 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintNCYCLE6 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintNCYCLE7 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintHYUDENLINE = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintCYOUAI = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintSITE1 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintSITE2 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintSITE3 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintSITE4 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintSITE5 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintSITE6 = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintNDATES = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintNDATEE = 0;
+			ModMT1264_Main.gudtSIIRE[intLine].mintERR = 0;
 			// The error text is reset to a single space, not an empty string, unlike every other
 			// text field in the slot.
-			ModMT1264_Main.gudtSIIRE[line].mstrErr = " ";
+			ModMT1264_Main.gudtSIIRE[intLine].mstrErr = " ";
 		}
 
 		/// <summary>
@@ -484,42 +482,28 @@ namespace MT1264
 				StreamReader streamReader = new StreamReader(mstrXml画面定義_File, Shift_JIS);
 				try
 				{
-					object deserialized = serializer.Deserialize(streamReader);
-					mFrmMT1264.XmlData xmlData;
-					if (deserialized != null)
-					{
-						xmlData = (mFrmMT1264.XmlData)deserialized;
-					}
-					else
-					{
-						// A null deserialization result leaves the layout at its default value
-						// instead of failing the cast.
-						xmlData = default(mFrmMT1264.XmlData);
-					}
-					mXml画面定義 = xmlData;
+					// A null deserialization result leaves the layout at its default value
+					// instead of failing the cast.
+					mXml画面定義 = (mFrmMT1264.XmlData)(serializer.Deserialize(streamReader) ?? default(mFrmMT1264.XmlData));
 					// The reader is closed before the layout is applied, so the settings file is
 					// not held open while the screen is built from it.
 					streamReader.Close();
 					subXml_to_項目Data();
 				}
-				catch (Exception ex)
+				catch (Exception)
 				{
-					ProjectData.SetProjectError(ex);
-					clsCommDB.mclsCommDB objCommDB = ModMT1264_Main.gobjCommDB;
 					// On any read or apply failure, the message is shown only if message 90/90 can
 					// be fetched. The reader is closed and the form closes either way, so the
 					// screen never runs with a half-loaded layout.
-					if (objCommDB.FncGET_MSG(90, 90))
+					if (ModMT1264_Main.gobjCommDB.FncGET_MSG(90, 90))
 					{
-						Interaction.MsgBox(objCommDB.mstrMsg_1, MsgBoxStyle.OkOnly, null);
+						Interaction.MsgBox(ModMT1264_Main.gobjCommDB.mstrMsg_1, MsgBoxStyle.OkOnly, null);
 					}
-					objCommDB = null;
 					// This path can be reached after the reader was already closed, when the
 					// failure comes from subXml_to_項目Data, so the reader gets closed a second
 					// time.
 					streamReader.Close();
 					Close();
-					ProjectData.ClearProjectError();
 				}
 			}
 			else
